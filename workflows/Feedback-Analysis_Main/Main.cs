@@ -1,0 +1,6 @@
+namespace Feedback_Analysis
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

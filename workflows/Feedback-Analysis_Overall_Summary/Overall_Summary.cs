@@ -1,0 +1,6 @@
+namespace Feedback_Analysis
+{
+    public class Overall_Summary : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Feedback_Analysis
+{
+    public class Sentiment_Analysis : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Feedback_Analysis
+{
+    public class Summarize : System.Activities.Activity
+    {
+    }
+}
